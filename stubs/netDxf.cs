@@ -11,14 +11,14 @@ namespace netDxf
     public class DxfDocument
     {
         string[] lines;
-        int version;
+        int versionLine;
         public Header.HeaderVariables DrawingVariables = new Header.HeaderVariables();
         public static DxfDocument Load(string path)
         {
             DxfDocument doc = new DxfDocument();
             doc.lines = File.ReadAllLines(path);
-            doc.version = Array.FindIndex(doc.lines, l => l.Trim() == "$ACADVER") + 2;
-            String value = doc.version > 1 && doc.version < doc.lines.Length ? doc.lines[doc.version].Trim() : "";
+            doc.versionLine = Array.FindIndex(doc.lines, l => l.Trim() == "$ACADVER") + 2;
+            String value = doc.versionLine > 1 && doc.versionLine < doc.lines.Length ? doc.lines[doc.versionLine].Trim() : "";
             int number;
             if (!value.StartsWith("AC") || !int.TryParse(value.Substring(2), out number) || number < 1015)
                 throw new NotSupportedException(path);
@@ -27,7 +27,7 @@ namespace netDxf
         }
         public void Save(string path)
         {
-            lines[version] = "AC" + (int)DrawingVariables.AcadVer;
+            lines[versionLine] = "AC" + (int)DrawingVariables.AcadVer;
             File.WriteAllLines(path, lines);
         }
     }
