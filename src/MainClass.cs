@@ -12,18 +12,15 @@ namespace netDxf
                       // Output goes to one fixed name, so runs overwrite each other.
                       String tempPath = Path.GetTempPath() + "\\dxftemp.dxf";
                       try{
-                          try{
-                              DxfDocument doc = DxfDocument.Load(orgPath);
-                              doc.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2000;
-                              doc.Save(tempPath);
-                          }catch(Exception){
-                            // Any load or save failure falls back to a plain copy, overwriting an
-                            // existing temp file, so the output path always holds a file unless
-                            // the source itself is missing.
-                            File.Copy(orgPath, tempPath, true);
-                          }
+                          DxfDocument doc = DxfDocument.Load(orgPath);
+                          doc.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2000;
+                          doc.Save(tempPath);
+                      }catch(Exception){
+                        // Any load or save failure falls back to a plain copy, overwriting an
+                        // existing temp file, so the output path always holds a file unless
+                        // the source itself is missing.
+                        File.Copy(orgPath, tempPath, true);
                       }
-                      finally{}
              }else
              {
                  Console.WriteLine("This exe requires the path of the dxf file to be converted");
